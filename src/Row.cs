@@ -1,0 +1,13 @@
+namespace Sudoku
+{
+    /// <summary>
+    /// A row of cells; the id passed in becomes the container's Id.
+    /// </summary>
+    public class Row : CellContainer
+    {
+        public Row(int RowId) : base(CellContainerType.Row, RowId)
+        {
+
+        }
+    }
+}
