@@ -9,7 +9,8 @@ namespace Sudoku
     /// until you get to a point where you are given the sudoku is invalid and we need to back track
     /// and take another option
     /// </summary>
-    class BruteForceSolver : AbstractSudokuSolver
+    [Serializable]
+    public class BruteForceSolver : AbstractSudokuSolver
     {
         /// <summary>
         /// Method to solve incorrect sudoku by taking guesses at cells
@@ -19,6 +20,7 @@ namespace Sudoku
         public override void Solve(ISudoku UnSolvedSudoku)
         {
             List<Cell> allUnsolvedCells = new List<Cell>();
+            sudokuGuessedStates = new Stack<ISudoku>();
 
             // Starts as true so the body runs at least once. The loop repeats after each guess or
             // successful backtrack, and ends when the grid is solved or the guess stack is
@@ -36,6 +38,7 @@ namespace Sudoku
                     CheckRows(UnSolvedSudoku);
                     CheckCols(UnSolvedSudoku);
                     CheckSquares(UnSolvedSudoku);
+                    NarrowPossibleValues(UnSolvedSudoku);
                     if (!UnSolvedSudoku.Solved)
                     {
                         // Populate a collection of unsolved cells for the given strategy
@@ -129,6 +132,14 @@ namespace Sudoku
                     RowVals += cell.Value + ",";
             }
             return RowVals;
+        }
+
+        /// <summary>
+        /// Brute force leaves the candidates as they are; QuickSolver narrows them here before
+        /// each guess.
+        /// </summary>
+        protected virtual void NarrowPossibleValues(ISudoku UnSolvedSudoku)
+        {
         }
         #endregion
 

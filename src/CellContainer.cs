@@ -7,6 +7,7 @@ namespace Sudoku
     /// A group of cells whose solved values must all differ. Type says which kind of group it is,
     /// and Id is set by the caller.
     /// </summary>
+    [Serializable]
     public class CellContainer
     {
         List<Cell> cells = new List<Cell>();

@@ -1,8 +1,11 @@
+using System;
+
 namespace Sudoku
 {
     /// <summary>
     /// Represents a column in the sudoku grid
     /// </summary>
+    [Serializable]
     public class Column : CellContainer
     {
         /// <summary>

@@ -9,6 +9,7 @@ namespace Sudoku
     /// QuickSolverPosVals is a more advanced forecasting solver which orders the cells to guess
     /// by their count of possible values.
     /// </summary>
+    [Serializable]
     class QuickSolverPosVals : QuickSolver
     {
         /// <summary>

@@ -6,6 +6,7 @@ namespace Sudoku
     /// <summary>
     /// Represents a square(aka box) in a sudoku grid
     /// </summary>
+    [Serializable]
     public class Square : CellContainer
     {
         /// <summary>
@@ -50,9 +51,8 @@ namespace Sudoku
                 // we can promote that value to a fixed value
                 if (possibleVal != currVal && currVal != "" && currValFreq == 1)
                 {
-                    // This is overwritten by each later promotion, so the method reports only the
-                    // result of the last promotion attempt, not whether any promotion happened.
-                    promotedToFixedVal = PromotePossibleValueToFixed(currVal);
+                    // Or-ed in, so the result tells whether any promotion happened.
+                    promotedToFixedVal |= PromotePossibleValueToFixed(currVal);
                     currValFreq = 0;
                 }
 
@@ -66,7 +66,7 @@ namespace Sudoku
 
             // Need to check for final few squares after loop has finished
             if (currVal != "" && currValFreq == 1)
-                promotedToFixedVal = PromotePossibleValueToFixed(currVal);
+                promotedToFixedVal |= PromotePossibleValueToFixed(currVal);
             return promotedToFixedVal;
         }
 
