@@ -16,35 +16,38 @@ namespace Sudoku.Tests
             main.Shown += (sender, e) => shown = true;
             Stopwatch watch = Stopwatch.StartNew();
             // Closes a splash that stays, so that the test fails instead of hanging.
-            Timer guard = new Timer { Interval = 10000 };
-            guard.Tick += (sender, e) => Application.OpenForms.OfType<AboutBox>().ToList().ForEach(about => about.Close());
-            guard.Start();
-            main.Show();
-            while (!shown)
-                Application.DoEvents();
+            using (Timer guard = new Timer { Interval = 10000 })
+            {
+                guard.Tick += (sender, e) => Application.OpenForms.OfType<AboutBox>().ToList().ForEach(about => about.Close());
+                guard.Start();
+                main.Show();
+                while (!shown)
+                    Application.DoEvents();
+            }
             Assert.InRange(watch.Elapsed.TotalSeconds, 1, 8);
             Assert.NotNull(MainDriver.GetSudoku(main));
-            guard.Dispose();
             main.Close();
         }
 
         [Fact]
         public void NewShowsTheSettingsAndRebuildsTheGridOnlyAfterOK()
         {
-            Main main = MainDriver.NewGame(2, 2, 3, true);
+            Main main = MainDriver.NewGame(2, 3, 3, true);
             Sudoku grid = MainDriver.GetSudoku(main);
             Assert.Equal(2, grid.GridSize);
             Assert.Equal(5, grid.AllCells.Count(cell => cell.Solved));
 
             string shown = "";
-            MainDriver.AnswerDialog<Options>(options =>
+            using (MainDriver.AnswerDialog<Options>(options =>
             {
                 shown = options.GridSize + " " + options.Strategy + " " + options.ThreadCount + " " + options.PopulateSampleData;
                 options.GridSize = 3;
                 options.CancelButton.PerformClick();
-            });
-            MainDriver.Click(main, "New");
-            Assert.Equal("2 2 3 True", shown);
+            }))
+            {
+                MainDriver.Click(main, "New");
+            }
+            Assert.Equal("2 3 3 True", shown);
             Assert.Same(grid, MainDriver.GetSudoku(main));
         }
 
@@ -64,13 +67,15 @@ namespace Sudoku.Tests
         {
             Main main = new Main();
             string text = null;
-            MainDriver.AnswerDialog<AboutBox>(about =>
+            ToolStripDropDownButton help = main.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripDropDownButton>().Single();
+            using (MainDriver.AnswerDialog<AboutBox>(about =>
             {
                 text = string.Join(" ", about.Controls.Cast<Control>().Select(control => control.Text));
                 about.AcceptButton.PerformClick();
-            });
-            ToolStripDropDownButton help = main.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripDropDownButton>().Single();
-            help.DropDownItems[0].PerformClick();
+            }))
+            {
+                help.DropDownItems[0].PerformClick();
+            }
             Assert.Equal("Sudoku Version " + typeof(Main).Assembly.GetName().Version + " OK", text);
         }
     }

@@ -20,15 +20,17 @@ namespace Sudoku.Tests
         public static Main NewGame(int GridSize, int Strategy, int ThreadCount, bool PopulateSampleData)
         {
             Main main = new Main();
-            AnswerDialog<Options>(options =>
+            using (AnswerDialog<Options>(options =>
             {
                 options.GridSize = GridSize;
                 options.Strategy = Strategy;
                 options.ThreadCount = ThreadCount;
                 options.PopulateSampleData = PopulateSampleData;
                 options.AcceptButton.PerformClick();
-            });
-            Click(main, "New");
+            }))
+            {
+                Click(main, "New");
+            }
             return main;
         }
 
@@ -42,8 +44,10 @@ namespace Sudoku.Tests
         /// </summary>
         public static Sudoku Solve(Main main)
         {
-            AnswerDialog<Form>(message => message.Close(), main);
-            Click(main, "Solve");
+            using (AnswerDialog<Form>(message => message.Close(), main))
+            {
+                Click(main, "Solve");
+            }
             return GetSudoku(main);
         }
 
@@ -54,9 +58,10 @@ namespace Sudoku.Tests
         }
 
         /// <summary>
-        /// Answers the next dialog of type T, other than Except, once it is open.
+        /// Answers the next dialog of type T, other than Except, once it is open. Dispose the
+        /// timer returned once the dialog is closed, so that it can't answer another test's dialog.
         /// </summary>
-        public static void AnswerDialog<T>(Action<T> Answer, Form Except = null) where T : Form
+        public static Timer AnswerDialog<T>(Action<T> Answer, Form Except = null) where T : Form
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
@@ -64,11 +69,12 @@ namespace Sudoku.Tests
                 T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(form => form != Except && form.Visible);
                 if (dialog != null)
                 {
-                    timer.Dispose();
+                    timer.Stop();
                     Answer(dialog);
                 }
             };
             timer.Start();
+            return timer;
         }
     }
 }
