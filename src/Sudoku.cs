@@ -26,7 +26,7 @@ namespace Sudoku
                 // GridSize blocks.
                 if(sq.Id % gridSize == 1)
                 {
-                   sudoku += "<tr><td>";
+                   sudoku += "<tr>";
                 }
                 sudoku += "<td>" + sq.RenderString(gridSize);
             }
@@ -35,14 +35,14 @@ namespace Sudoku
             if(gridSize >= 4)
                 return "<br /><br /><head><style type='text/css'>.cellM" +
                 "{word-wrap:break-word;background:#fcfcfc;border:solid lightgrey 1px;" +
-                "font-size:.7em; width=35px;height=35px} .cellB{word-wrap:break-word;color:darkblue;" +
-                "border:solid lightgrey 1px;width=35px;height=35px} </style></head><table " + 
+                "font-size:.7em; width:35px;height:35px} .cellB{word-wrap:break-word;color:darkblue;" +
+                "border:solid lightgrey 1px;width:35px;height:35px} </style></head><table " + 
                 "style='border:solid black 1px;' cellspacing='0' cellpadding='0'>" + sudoku + "</table>";
 
             return "<br /><br /><head><style type='text/css'>.cellM" +
                 "{word-wrap:break-word;background:#fcfcfc;border:solid lightgrey 1px;" +
-                "font-size:.7em; width=60px;height=60px} .cellB{word-wrap:break-word;color:darkblue;" +
-                "border:solid lightgrey 1px;width=60px;height=60px} </style></head><table " + 
+                "font-size:.7em; width:60px;height:60px} .cellB{word-wrap:break-word;color:darkblue;" +
+                "border:solid lightgrey 1px;width:60px;height:60px} </style></head><table " + 
                 "style='border:solid black 1px;' cellspacing='0' cellpadding='0'>" + sudoku + "</table>";
         }
     }
