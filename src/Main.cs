@@ -48,7 +48,7 @@ namespace Sudoku
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Main_Load(object sender, EventArgs e)
         {
             InitSudoku();
         }
@@ -515,7 +515,7 @@ namespace Sudoku
         /// Settings are copied back from the dialog whether or not OK was pressed. Only OK rebuilds
         /// the grid at once; otherwise the new settings take effect on the next Reset.
         /// </summary>
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void newToolStripButton_Click(object sender, EventArgs e)
         {
             Options options = new Options();
             options.GridSize = gridSize;
@@ -533,14 +533,14 @@ namespace Sudoku
                 InitSudoku();
         }
 
-        private void toolStripButton3_Click(object sender, EventArgs e)
+        private void resetToolStripButton_Click(object sender, EventArgs e)
         {
             // Reset rebuilds the grid with the current settings, which clears user entries and
             // reloads the sample if one is enabled.
             InitSudoku();
         }
 
-        private void toolStripButton2_Click_1(object sender, EventArgs e)
+        private void solveToolStripButton_Click(object sender, EventArgs e)
         {
             // Only the Solve call is timed; rendering and the message box fall outside the
             // measured span.
