@@ -25,14 +25,14 @@ namespace Sudoku
             // Starts as true so the body runs at least once. The loop repeats after each guess or
             // successful backtrack, and ends when the grid is solved or the guess stack is
             // exhausted.
-            bool brokenFromContinueWhileLoop = true;
-            while (brokenFromContinueWhileLoop)
+            bool continueWhileLoop = true;
+            while (continueWhileLoop)
             {
                 try
                 {
                     // This is cleared first, so a solved grid, or a failed backtrack in the catch
                     // block, ends the loop.
-                    brokenFromContinueWhileLoop = false;
+                    continueWhileLoop = false;
                     // the CheckXXX methods will update the state of the sudoku grid
                     // as we iterate through the sudoku rows/cols/squares
                     CheckRows(UnSolvedSudoku);
@@ -47,14 +47,14 @@ namespace Sudoku
                         // The first argument is false here, marking a fresh guess. The
                         // backtracking path passes true instead.
                         UpdateSudokuGuessStack(false, UnSolvedSudoku, allUnsolvedCells);
-                        brokenFromContinueWhileLoop = true;
+                        continueWhileLoop = true;
                     }
                 }
                 catch (Exception)
                 {
                     // The loop continues only if a saved state with an unsolved cell that still
                     // has candidates could be restored and a further guess taken.
-                    brokenFromContinueWhileLoop = PopulateNextSudokuInstanceFromStack(UnSolvedSudoku, allUnsolvedCells);
+                    continueWhileLoop = PopulateNextSudokuInstanceFromStack(UnSolvedSudoku, allUnsolvedCells);
                 }
             }
         }
@@ -88,18 +88,18 @@ namespace Sudoku
         /// <summary>
         /// Check if there are duplicate values in the given containers
         /// </summary>
-        /// <param name="currContainer">containers to check</param>
-        private void CheckContainers(List<CellContainer> currContainer)
+        /// <param name="containers">containers to check</param>
+        private void CheckContainers(List<CellContainer> containers)
         {
-            string SudokuInstance = "";
-            foreach (CellContainer container in currContainer)
+            string solvedValues = "";
+            foreach (CellContainer container in containers)
             {
-                SudokuInstance = this.ReturnSolvedValues(container.Cells);
-                if (!String.IsNullOrEmpty(SudokuInstance))
+                solvedValues = this.ReturnSolvedValues(container.Cells);
+                if (!String.IsNullOrEmpty(solvedValues))
                 {
                     // Each value is written with a trailing comma, so RemoveEmptyEntries drops the
                     // empty final piece. For example, "3,7,3," splits into {"3","7","3"}.
-                    string[] vals = SudokuInstance.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] vals = solvedValues.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
                     // Sorting puts duplicates next to each other, so comparing each value with the
                     // previous one is enough to find a repeat.
                     Array.Sort(vals);

@@ -44,10 +44,10 @@ namespace Sudoku
             get { return type; }
         }
 
-        public CellContainer(CellContainerType ContainerType, int RowId)
+        public CellContainer(CellContainerType ContainerType, int ContainerId)
         {
             this.type = ContainerType;
-            this.id = RowId;
+            this.id = ContainerId;
         }
 
         /// <summary>
