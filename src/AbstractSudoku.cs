@@ -120,8 +120,7 @@ namespace Sudoku
             b.Serialize(m, this);
             // Rewinds the stream so deserialisation reads from the first byte written.
             m.Seek(0,SeekOrigin.Begin);
-            ISudoku temp = (ISudoku)b.Deserialize(m);
-            return temp;
+            return (ISudoku)b.Deserialize(m);
         }
 
     }

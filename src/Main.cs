@@ -131,7 +131,6 @@ namespace Sudoku
         /// </summary>
         private void Document_Click(object sender, HtmlElementEventArgs e)
         {
-            string tag = wbMain.Document.GetElementFromPoint(e.MousePosition).TagName;
             HtmlElement el = wbMain.Document.GetElementFromPoint(e.MousePosition);
             string rowIdTemp = el.GetAttribute("rid");
             string colIdTemp = el.GetAttribute("cid");
@@ -550,7 +549,7 @@ namespace Sudoku
             TimeSpan ts = dtEnd - dtStart;
             // The time is written before the grid is rendered. The trailing </span> closes the
             // span opened in htmlHeader.
-            wbMain.DocumentText = htmlHeader + "<br />Time taken to solve (ms) : " + ts.TotalMilliseconds.ToString() + mySudoku.RenderString() + "</span>"; ;
+            wbMain.DocumentText = htmlHeader + "<br />Time taken to solve (ms) : " + ts.TotalMilliseconds.ToString() + mySudoku.RenderString() + "</span>";
             // The page is updated before the message box, so the grid reached so far is visible
             // whether or not solving succeeded.
             if (mySudoku.Solved)

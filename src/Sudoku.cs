@@ -56,9 +56,7 @@ namespace Sudoku
 
         public int Compare(Cell First, Cell Second)
         {
-            int Result = 0;
-            
-            Result = First.RowID.CompareTo(Second.RowID);
+            int Result = First.RowID.CompareTo(Second.RowID);
             if(Result == 0)
             {
                 Result = First.ColID.CompareTo(Second.ColID);
@@ -78,8 +76,7 @@ namespace Sudoku
 
         public int Compare(Cell First, Cell Second)
         {
-            int Result = 0;            
-            Result = First.PossibleValues.Count.CompareTo(Second.PossibleValues.Count);
+            int Result = First.PossibleValues.Count.CompareTo(Second.PossibleValues.Count);
             if (Result == 0)
             {
                 Result = First.RowID.CompareTo(Second.RowID);                
